@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace EasyMobile
+{
+    public enum AdType
+    {
+        Banner,
+        Interstitial,
+        Rewarded
+    }
+}

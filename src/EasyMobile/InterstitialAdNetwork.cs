@@ -1,0 +1,15 @@
+namespace EasyMobile
+{
+    /// <summary>
+    /// Interstitial ad networks.
+    /// </summary>
+    public enum InterstitialAdNetwork
+    {
+        None,
+        AdColony,
+        AdMob,
+        Chartboost,
+        Heyzap,
+        UnityAds
+    }
+}

@@ -1,0 +1,15 @@
+namespace EasyMobile
+{
+    /// <summary>
+    /// Rewarded ad networks.
+    /// </summary>
+    public enum RewardedAdNetwork
+    {
+        None,
+        AdColony,
+        AdMob,
+        Chartboost,
+        Heyzap,
+        UnityAds
+    }
+}

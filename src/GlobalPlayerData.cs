@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public static class GlobalPlayerData
+{
+    public static GameObject Player1Prefab;
+    public static Sprite PlayerHUDPortrait;
+}

@@ -1,0 +1,4 @@
+public interface IDamagable<DamageObject>
+{
+    void Hit(DamageObject DO);
+}

@@ -1,0 +1,9 @@
+public enum INPUTACTION
+{
+    NONE,
+    PUNCH,
+    KICK,
+    JUMP,
+    DEFEND,
+    WEAPONATTACK
+}

@@ -1,0 +1,7 @@
+public enum RANGE
+{
+    ATTACKRANGE,
+    CLOSERANGE,
+    MIDRANGE,
+    FARRANGE
+}

@@ -1,0 +1,7 @@
+public enum RewardType
+{
+    None,
+    Coins,
+    Unlock,
+    WatchToResume
+}

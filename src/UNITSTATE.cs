@@ -1,0 +1,23 @@
+public enum UNITSTATE
+{
+    IDLE,
+    WALK,
+    JUMPING,
+    LAND,
+    JUMPKICK,
+    PUNCH,
+    KICK,
+    ATTACK,
+    DEFEND,
+    HIT,
+    DEATH,
+    THROW,
+    PICKUPITEM,
+    KNOCKDOWN,
+    KNOCKDOWNGROUNDED,
+    GROUNDPUNCH,
+    GROUNDKICK,
+    GROUNDHIT,
+    STANDUP,
+    USEWEAPON
+}
