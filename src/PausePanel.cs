@@ -61,6 +61,7 @@ public class PausePanel : MonoBehaviour {
 		// A stored CurrentLevel of 3 loads "Level3"; a missing key reads as 0, giving "Level0".
 		string LVL = "Level" + PlayerPrefs.GetInt ("CurrentLevel");
 		Destroy (GameObject.Find ("UI(Clone)"));
+		Time.timeScale = 1f;
 		Application.LoadLevel (LVL);
 		Debug.Log ("Level " + LVL);
 	}
