@@ -134,7 +134,7 @@ public class levelSelection : MonoBehaviour
         BtnUnlockAllLevels.SetActive(PlayerPrefs.GetInt("UnlockAllLevels") == 0);
 
         // The image on each level button is its lock overlay.
-        for (int a = 0; a < 25; a++)
+        for (int a = 0; a < _Levels.Length; a++)
         {
             _Levels[a].gameObject.SetActive(a >= TotalUnlockLevels);
         }
