@@ -44,8 +44,7 @@ namespace UnityEngine
             }
             o.destroyed = true;
             live.Remove(o);
-            GameObject gameObject = o as GameObject;
-            if (gameObject != null)
+            if (o is GameObject gameObject)
             {
                 gameObject.components.ForEach(Destroy);
             }
