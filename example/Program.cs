@@ -48,6 +48,10 @@ public static class Scene
         Levels.BtnPrev = new GameObject("BtnPrev");
         Levels.BtnUnlockAllLevels = new GameObject("BtnUnlockAllLevels");
         Locks = Enumerable.Range(1, 30).Select(i => new GameObject("Lock" + i).AddComponent<Image>()).ToArray();
+        foreach (Image lockImage in Locks)
+        {
+            lockImage.gameObject.SetActive(false);
+        }
         typeof(levelSelection).GetField("_Levels", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(Levels, Locks);
 
         AdManager.LoadInterstitialAd();
