@@ -24,9 +24,9 @@ public class ScreenTests
         Console.SetOut(printed);
     }
 
-    private int Clicks()
+    private int Printed(string text)
     {
-        return printed.ToString().Split("Played Button_Click").Length - 1;
+        return printed.ToString().Split(text).Length - 1;
     }
 
     private static int[] Page()
@@ -58,7 +58,7 @@ public class ScreenTests
 
         Scene.Press("PausePanelObjectSetActiveFalse");
         Scene.Press("PausePanelObjectSetActiveTrue");
-        Assert.Single(printed.ToString().Split("Interstitial ad shown").Skip(1));
+        Assert.Equal(1, Printed("Interstitial ad shown"));
         Assert.True(Scene.Pause.PausePanelObject.activeSelf);
         Assert.Equal(0f, Time.timeScale);
     }
@@ -79,7 +79,7 @@ public class ScreenTests
         Scene.Build();
         Scene.Press("PausePanelObjectSetActiveTrue");
         Scene.Press("BtnHome");
-        Assert.Equal(1, Clicks());
+        Assert.Equal(1, Printed("Played Button_Click"));
         Assert.Null(GameObject.Find("UI(Clone)"));
         Assert.Equal(1f, Time.timeScale);
         Assert.Equal("MainMenu", Application.loadedLevelName);
@@ -164,7 +164,7 @@ public class ScreenTests
     {
         Scene.Build();
         Scene.Press("LoadScene 7");
-        Assert.Equal(1, Clicks());
+        Assert.Equal(1, Printed("Played Button_Click"));
         Assert.Equal("Loading", Application.loadedLevelName);
         Assert.Equal(7, PlayerPrefs.GetInt("CurrentLevel"));
     }
@@ -175,13 +175,13 @@ public class ScreenTests
         Scene.Build();
         Scene.Press("LevelSelection");
         Assert.Equal("LevelSelection", Application.loadedLevelName);
-        Assert.Equal(1, Clicks());
+        Assert.Equal(1, Printed("Played Button_Click"));
         Scene.Press("MainMenu");
         Assert.Equal("CharacterSelectionNew", Application.loadedLevelName);
-        Assert.Equal(1, Clicks());
+        Assert.Equal(1, Printed("Played Button_Click"));
         Scene.Press("WatchVideo");
         Scene.Press("CallUnlockAllLevels");
-        Assert.Equal(3, Clicks());
+        Assert.Equal(3, Printed("Played Button_Click"));
     }
 
     [Fact]
